@@ -1,0 +1,9 @@
+using System;
+
+namespace Stores
+{
+    public static class CommonEvents
+    {
+        public static Action Teleport;
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace Stores
+{
+    public class ResourceManagerBehaviour : MonoBehaviour
+    {
+        public static LevelManager levelManager = new LevelManager();
+        public static ChapterManager chapterManager = new ChapterManager();
+    }
+}
